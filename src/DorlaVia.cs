@@ -370,6 +370,32 @@ namespace DorlaVia
     }
 
     /// <summary>
+    /// The managed view of the outgoing events. The runtime creates the event provider named here,
+    /// with the component as its source, and hands it every add and remove of these events.
+    /// </summary>
+    [System.Runtime.InteropServices.ComEventInterface(typeof(_DLSSSolleniaAtstExEvents), typeof(_DLSSSolleniaAtstExEvents_EventProvider))]
+    [System.Runtime.InteropServices.ComVisible(false)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+    public interface _DLSSSolleniaAtstExEvents_Event
+    {
+        event _DLSSSolleniaAtstExEvents_OnErrorEventHandler OnError;
+        event _DLSSSolleniaAtstExEvents_OnTimeLimitExceedEventHandler OnTimeLimitExceed;
+        event _DLSSSolleniaAtstExEvents_OnUserLoginErrorEventHandler OnUserLoginError;
+        event _DLSSSolleniaAtstExEvents_OnPCLoginErrorEventHandler OnPCLoginError;
+    }
+
+    /// <summary>
+    /// The coclass interface, with the Guid of _DLSSSolleniaAtstEx, so that
+    /// <c>new DALDARELSolleniaAtstEx()</c> creates DALDARELSolleniaAtstExClass.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImport]
+    [System.Runtime.InteropServices.Guid("68AD4DE1-8989-11D4-A70C-005004055F57")]
+    [System.Runtime.InteropServices.CoClass(typeof(DALDARELSolleniaAtstExClass))]
+    public interface DALDARELSolleniaAtstEx : _DLSSSolleniaAtstEx, _DLSSSolleniaAtstExEvents_Event
+    {
+    }
+
+    /// <summary>
     /// ComVisible(false) keeps this managed delegate out of any exported type library. Its
     /// parameters mirror OnError, including BSTR marshalling of Message, so the two must change
     /// together.

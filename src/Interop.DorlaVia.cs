@@ -408,6 +408,17 @@ namespace DorlaVia {
         [DispId(179)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern int SetEmailDetails([MarshalAs(UnmanagedType.BStr)] string smtp, int port, [MarshalAs(UnmanagedType.BStr)] string subjects, [MarshalAs(UnmanagedType.BStr)] string from);
+        
+        /// <summary>
+        /// The runtime implements these through the event provider of _DLSSSolleniaAtstExEvents_Event.
+        /// </summary>
+        public virtual extern event _DLSSSolleniaAtstExEvents_OnErrorEventHandler OnError;
+        
+        public virtual extern event _DLSSSolleniaAtstExEvents_OnTimeLimitExceedEventHandler OnTimeLimitExceed;
+        
+        public virtual extern event _DLSSSolleniaAtstExEvents_OnUserLoginErrorEventHandler OnUserLoginError;
+        
+        public virtual extern event _DLSSSolleniaAtstExEvents_OnPCLoginErrorEventHandler OnPCLoginError;
     }
     
     /// <summary>
