@@ -17,7 +17,7 @@ namespace DorlaVia
         /// </summary>
         public _DLSSSolleniaAtstExEvents_OnErrorEventHandler m_OnErrorDelegate = null;
 
-        public void OnError(System.Int32 errorCode, string errorText)
+        public void OnError(int errorCode, string errorText)
         {
             // A helper holds a delegate for one event only; calls for the other events return
             // without doing anything.
@@ -118,9 +118,9 @@ namespace DorlaVia
         {
             lock (this)
             {
-                    // The list is null before the first add and after the last helper is removed,
-                    // so a removal then does nothing.
-                    if (m_aEventSinkHelpers != null)
+                // The list is null before the first add and after the last helper is removed,
+                // so a removal then does nothing.
+                if (m_aEventSinkHelpers != null)
                 {
                     int cnt = m_aEventSinkHelpers.Count;
                     for (int n = 0; n < cnt; n++)
@@ -272,9 +272,9 @@ namespace DorlaVia
         /// The object passed in must implement IConnectionPointContainer, or the cast throws here
         /// rather than at the first add.
         /// </summary>
-        public _DLSSSolleniaAtstExEvents_EventProvider(Object enumerable)
+        public _DLSSSolleniaAtstExEvents_EventProvider(Object connectionPointContainer)
         {
-            m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)enumerable;
+            m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)connectionPointContainer;
         }
         public void Dispose()
         {
