@@ -83,13 +83,11 @@ namespace DorlaVia
 
         void Init()
         {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = null;
             // Interface ID of the event interface this connection point serves.
-            Guid tmpGuid = new Guid(new byte[] { 0xe3, 0x4d, 0xad, 0x68, 0x89, 0x89, 0xd4, 0x11, 0xa7, 0xc, 0x0, 0x50, 0x04, 0x05, 0x5f, 0x57 });
+            Guid eventInterfaceId = typeof(_DLSSSolleniaAtstExEvents).GUID;
             // FindConnectionPoint fails if the container does not expose this interface, so the
             // first add then throws and no helper is kept.
-            m_ConnectionPointContainer.FindConnectionPoint(ref tmpGuid, out tmp);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tmp;
+            m_ConnectionPointContainer.FindConnectionPoint(ref eventInterfaceId, out m_ConnectionPoint);
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         public void add_OnError(_DLSSSolleniaAtstExEvents_OnErrorEventHandler handler)
@@ -102,14 +100,11 @@ namespace DorlaVia
                 // removal it is null again, so a later add makes a fresh lookup and a new list.
                 if (m_ConnectionPoint == null) Init();
                 _DLSSSolleniaAtstExEvents_SinkHelper helper = new _DLSSSolleniaAtstExEvents_SinkHelper();
-                int handlerValue = 0;
                 // Each handler gets its own sink helper and its own Advise, so the component calls
                 // every advised helper for each event; only the helper that holds a delegate for
-                // that event passes it on.
-                m_ConnectionPoint.Advise(helper, out handlerValue);
-                // The cookie from Advise is the only key Unadvise accepts, so it must be kept on
-                // the helper until removal.
-                helper.m_dwCookie = handlerValue;
+                // that event passes it on. The cookie from Advise is the only key Unadvise
+                // accepts, so it is kept on the helper until removal.
+                m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_OnErrorDelegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
@@ -157,9 +152,7 @@ namespace DorlaVia
             {
                 if (m_ConnectionPoint == null) Init();
                 _DLSSSolleniaAtstExEvents_SinkHelper helper = new _DLSSSolleniaAtstExEvents_SinkHelper();
-                int handlerValue = 0;
-                m_ConnectionPoint.Advise(helper, out handlerValue);
-                helper.m_dwCookie = handlerValue;
+                m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_OnTimeLimitExceedDelegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
@@ -196,9 +189,7 @@ namespace DorlaVia
             {
                 if (m_ConnectionPoint == null) Init();
                 _DLSSSolleniaAtstExEvents_SinkHelper helper = new _DLSSSolleniaAtstExEvents_SinkHelper();
-                int handlerValue = 0;
-                m_ConnectionPoint.Advise(helper, out handlerValue);
-                helper.m_dwCookie = handlerValue;
+                m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_OnUserLoginErrorDelegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
@@ -235,9 +226,7 @@ namespace DorlaVia
             {
                 if (m_ConnectionPoint == null) Init();
                 _DLSSSolleniaAtstExEvents_SinkHelper helper = new _DLSSSolleniaAtstExEvents_SinkHelper();
-                int handlerValue = 0;
-                m_ConnectionPoint.Advise(helper, out handlerValue);
-                helper.m_dwCookie = handlerValue;
+                m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_OnPCLoginErrorDelegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
