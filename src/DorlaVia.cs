@@ -4,15 +4,15 @@ namespace DorlaVia
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// Declared as a dispatch-only interface (InterfaceType 2), so every call is routed through
+    /// Declared as a dispatch-only interface (InterfaceIsIDispatch), so every call is routed through
     /// IDispatch::Invoke by its DispId rather than by vtable slot. The order of members below
     /// therefore does not matter, but each DispId must match the component's type library exactly,
     /// or the call reaches a different method or fails.
     /// </summary>
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.Guid("68AD4DE1-8989-11D4-A70C-005004055F57")]
-    [System.Runtime.InteropServices.InterfaceType((short) 2)]
-    [System.Runtime.InteropServices.TypeLibType((short) 0x1000)]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface _DLSSSolleniaAtstEx
     {
         /// <summary>
@@ -283,12 +283,8 @@ namespace DorlaVia
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(0x4c)]
         int UserAtTestDlg([MarshalAs(UnmanagedType.BStr)] string Caption, int hBitmap, int Layout);
-        /// <summary>
-        /// DispId is written in decimal here; 160 is 0xa0, which lies between UserLoginDlgTxt
-        /// (0x9f) and the 0xa4 block.
-        /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.DispId(160)]
+        [System.Runtime.InteropServices.DispId(0xa0)]
         int UserAtTestDlgTxt([MarshalAs(UnmanagedType.BStr)] string Caption, [MarshalAs(UnmanagedType.BStr)] string Description, int Layout);
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(0x3a)]
@@ -340,7 +336,7 @@ namespace DorlaVia
     /// event type library exactly.
     /// </summary>
     [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("68AD4DE3-8989-11D4-A70C-005004055F57")]
-    [System.Runtime.InteropServices.TypeLibType((short) 0x1000)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface _DLSSSolleniaAtstExEvents
     {
         /// <summary>
